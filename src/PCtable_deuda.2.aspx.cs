@@ -1,8 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System.Web.SessionState;

@@ -1,15 +1,7 @@
 using System;
-using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Http.Server.WebHandler;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Programs;
@@ -475,6 +467,82 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			// The scan is ended before getByPrimaryKey runs a separate cursor to load the full
 			// row.
+			ScanEnd1445( ) ;
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_previous( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			// move_previous keeps the key on screen when there is no such record, so the shown
+			// record is read again.
+			move_previous( ) ;
+			if ( RcdFound45 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "", true);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+			}
+			GX_FocusControl = edtPCTable_DeudaTipoPresentacion_Internalname;
+			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_next( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			// move_next keeps the key on screen when there is no such record, so the shown
+			// record is read again.
+			move_next( ) ;
+			if ( RcdFound45 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "", true);
+			}
+			else
+			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+			}
+			GX_FocusControl = edtPCTable_DeudaTipoPresentacion_Internalname;
+			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_last( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			// The scan runs to its end; the key of its last row stays on screen.
+			ScanStart1445( ) ;
+			if ( RcdFound45 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "", true);
+			}
+			else
+			{
+				while ( RcdFound45 == 1 )
+				{
+					ScanNext1445( ) ;
+				}
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
+			}
+			GX_FocusControl = edtPCTable_DeudaTipoPresentacion_Internalname;
+			AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			ScanEnd1445( ) ;
 			getByPrimaryKey( ) ;
 			standaloneNotModal( ) ;

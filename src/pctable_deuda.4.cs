@@ -6,14 +6,10 @@ using System.Web.SessionState;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Configuration;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Web.SessionState;
-using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Search;
 using GeneXus.Data;
 using GeneXus.Encryption;
-using GeneXus.Security;
 using GeneXus.Http;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Base;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

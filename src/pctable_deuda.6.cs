@@ -1,13 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using GeneXus.Procedure;
-using GeneXus.XChart;
-using GeneXus.Excel;
 namespace GeneXus.Programs {
    /// <summary>
    /// pctable_deuda

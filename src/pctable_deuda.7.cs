@@ -3,10 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Procedure;
-using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
@@ -161,6 +158,93 @@ namespace GeneXus.Programs
 		/// Always returns true, which lets this form handle its events through AJAX requests such
 		/// as the sequence validation above.
 		/// </summary>
+		public void Valid_Pctable_deudasesionid( )
+		{
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudaplanpagodetallevencimiento( )
+		{
+			if ( ! ( (DateTime.MinValue==A543PCTable_DeudaPlanPagoDetalleVencimiento) || ( A543PCTable_DeudaPlanPagoDetalleVencimiento >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Plan Pago Detalle Vencimiento fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDAPLANPAGODETALLEVENCIMIENTO");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaPlanPagoDetalleVencimiento_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudaplanpagodetallefechapago( )
+		{
+			if ( ! ( (DateTime.MinValue==A544PCTable_DeudaPlanPagoDetalleFechaPago) || ( A544PCTable_DeudaPlanPagoDetalleFechaPago >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Plan Pago Detalle Fecha Pago fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDAPLANPAGODETALLEFECHAPAGO");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaPlanPagoDetalleFechaPago_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudafechapago( )
+		{
+			if ( ! ( (DateTime.MinValue==A553PCTable_DeudaFechaPago) || ( A553PCTable_DeudaFechaPago >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Fecha Pago fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDAFECHAPAGO");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaFechaPago_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudapolizavigenciadesde( )
+		{
+			if ( ! ( (DateTime.MinValue==A561PCTable_DeudaPolizaVigenciaDesde) || ( A561PCTable_DeudaPolizaVigenciaDesde >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Poliza Vigencia Desde fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDAPOLIZAVIGENCIADESDE");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaPolizaVigenciaDesde_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudapolizavigenciahasta( )
+		{
+			if ( ! ( (DateTime.MinValue==A562PCTable_DeudaPolizaVigenciaHasta) || ( A562PCTable_DeudaPolizaVigenciaHasta >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Poliza Vigencia Hasta fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDAPOLIZAVIGENCIAHASTA");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaPolizaVigenciaHasta_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		public void Valid_Pctable_deudaconsultafechahora( )
+		{
+			if ( ! ( (DateTime.MinValue==A572PCTable_DeudaConsultaFechaHora) || ( A572PCTable_DeudaConsultaFechaHora >= context.localUtil.YMDHMSToT( 1753, 1, 1, 0, 0, 0) ) ) )
+			{
+				GX_msglist.addItem("Campo PCTable_Deuda Consulta Fecha Hora fuera de rango", "OutOfRange", 1, "PCTABLE_DEUDACONSULTAFECHAHORA");
+				AnyError = 1;
+				GX_FocusControl = edtPCTable_DeudaConsultaFechaHora_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			send_validation_outputs( ) ;
+		}
+
+		/// <summary>
+		/// Sends the three flags that every validation event lists as its outputs.
+		/// </summary>
+		protected void send_validation_outputs( )
+		{
+			AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+			AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+			AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+		}
+
 		public override bool SupportAjaxEvent( )
 		{
 			return true ;

@@ -1,19 +1,12 @@
-using GeneXus;
 using System;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Security;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public partial class pctable_deuda : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

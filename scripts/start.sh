@@ -20,7 +20,7 @@ su postgres -c "psql -qtA -c \"SELECT 1 FROM pg_roles WHERE rolname = 'pctable_d
    su postgres -c "psql -q -c \"CREATE ROLE pctable_deuda LOGIN PASSWORD 'pctable_deuda'\""
 su postgres -c "psql -qtA -c \"SELECT 1 FROM pg_database WHERE datname = 'pctable_deuda'\"" | grep -q 1 ||
    su postgres -c "createdb -O pctable_deuda pctable_deuda"
-PGPASSWORD=pctable_deuda psql -q -h 127.0.0.1 -U pctable_deuda pctable_deuda -f src/pctable_deuda.sql
+PGPASSWORD=pctable_deuda PGOPTIONS="-c client_min_messages=warning" psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U pctable_deuda pctable_deuda -f src/pctable_deuda.sql
 
 cat > build/nginx/nginx.conf <<CONF
 daemon off;

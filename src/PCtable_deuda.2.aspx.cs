@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 			n542PCTable_DeudaPlanPagoMonto = ((Convert.ToDecimal(0)==A542PCTable_DeudaPlanPagoMonto) ? true : false);
 			A543PCTable_DeudaPlanPagoDetalleVencimiento = DateTime.MinValue;
 			n543PCTable_DeudaPlanPagoDetalleVencimiento = false;
-			// Dates are shown with a two-digit year mask.
+			// Dates are shown with the "99/99/99" picture, the year with four digits.
 			AssignAttri("", false, "A543PCTable_DeudaPlanPagoDetalleVencimiento", context.localUtil.Format(A543PCTable_DeudaPlanPagoDetalleVencimiento, "99/99/99"));
 			// For date columns, DateTime.MinValue stands for null, so the empty date and a missing
 			// date are the same thing.

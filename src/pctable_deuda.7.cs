@@ -59,8 +59,8 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0, ".", "")));
 			AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0, ".", "")));
 			AssignAttri("", false, "A542PCTable_DeudaPlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( A542PCTable_DeudaPlanPagoMonto, 19, 2, ".", "")));
-			// Dates are sent in the short "99/99/99" pattern, which keeps only two digits for each
-			// part.
+			// Dates are sent in the "99/99/99" pattern: two digits for day and month, four for the
+			// year.
 			AssignAttri("", false, "A543PCTable_DeudaPlanPagoDetalleVencimiento", context.localUtil.Format(A543PCTable_DeudaPlanPagoDetalleVencimiento, "99/99/99"));
 			AssignAttri("", false, "A544PCTable_DeudaPlanPagoDetalleFechaPago", context.localUtil.Format(A544PCTable_DeudaPlanPagoDetalleFechaPago, "99/99/99"));
 			AssignAttri("", false, "A545PCTable_DeudaPlanPagoDetalleValor", StringUtil.LTrim( StringUtil.NToC( A545PCTable_DeudaPlanPagoDetalleValor, 19, 2, ".", "")));

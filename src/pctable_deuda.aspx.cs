@@ -29,8 +29,9 @@ namespace GeneXus.Programs
             // Z values are the values as they were when the form was last sent out. They come back
             // from hidden fields and are kept apart from the A values the user may have edited.
             Z364PCTable_DeudaSesionId = cgiGet( "Z364PCTable_DeudaSesionId");
-            // CToN is given "," as the thousands separator and "." as the decimal point. The cast
-            // to int drops any fraction, so "12.7" becomes 12.
+            // CToN is given "," as the decimal point and "." as the thousands separator; a "."
+            // before fewer than three digits is read as the decimal point. The cast to int drops
+            // any fraction, so "12.7" becomes 12.
             Z365PCTable_DeudaSecuencia = (int)(context.localUtil.CToN( cgiGet( "Z365PCTable_DeudaSecuencia"), ",", "."));
             Z534PCTable_DeudaTipoPresentacion = cgiGet( "Z534PCTable_DeudaTipoPresentacion");
             // Each n flag records whether the attribute counts as null. Strings count as null when
@@ -278,8 +279,8 @@ namespace GeneXus.Programs
                // null check below marks it null.
                A543PCTable_DeudaPlanPagoDetalleVencimiento = DateTime.MinValue;
                n543PCTable_DeudaPlanPagoDetalleVencimiento = false;
-               // Dates go back to the client in the "99/99/99" picture, which is two digits each
-               // for day, month and year.
+               // Dates go back to the client in the "99/99/99" picture: two digits each for day
+               // and month, four for the year.
                AssignAttri("", false, "A543PCTable_DeudaPlanPagoDetalleVencimiento", context.localUtil.Format(A543PCTable_DeudaPlanPagoDetalleVencimiento, "99/99/99"));
             }
             else

@@ -57,8 +57,8 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A542PCTable_DeudaPlanPagoMonto", StringUtil.LTrimStr( A542PCTable_DeudaPlanPagoMonto, 19, 2));
 				A543PCTable_DeudaPlanPagoDetalleVencimiento = T00144_A543PCTable_DeudaPlanPagoDetalleVencimiento[0];
 				n543PCTable_DeudaPlanPagoDetalleVencimiento = T00144_n543PCTable_DeudaPlanPagoDetalleVencimiento[0];
-				// Dates are pushed with the "99/99/99" picture, giving two-digit day, month and
-				// year as formatted by the local settings.
+				// Dates are pushed with the "99/99/99" picture, giving two-digit day and month and
+				// a four-digit year as formatted by the local settings.
 				AssignAttri("", false, "A543PCTable_DeudaPlanPagoDetalleVencimiento", context.localUtil.Format(A543PCTable_DeudaPlanPagoDetalleVencimiento, "99/99/99"));
 				A544PCTable_DeudaPlanPagoDetalleFechaPago = T00144_A544PCTable_DeudaPlanPagoDetalleFechaPago[0];
 				n544PCTable_DeudaPlanPagoDetalleFechaPago = T00144_n544PCTable_DeudaPlanPagoDetalleFechaPago[0];

@@ -15,9 +15,6 @@ namespace GeneXus.Utils
 {
    public static class StringUtil
    {
-      // The page is Spanish: numbers are shown with "," as the decimal point.
-      const string DecimalPoint = ",";
-
       public static int StrCmp( string left, string right)
       {
          return Math.Sign( string.CompareOrdinal( left ?? "", right ?? ""));
@@ -69,7 +66,7 @@ namespace GeneXus.Utils
 
       public static string Str( decimal value, int length, int decimals)
       {
-         return NToC( value, length, decimals, DecimalPoint, "");
+         return NToC( value, length, decimals, ".", "");
       }
 
       public static string LTrimStr( decimal value, int length, int decimals)
@@ -94,12 +91,14 @@ namespace GeneXus.Utils
    {
       static readonly Regex DateTimeText = new Regex( @"^(\d{1,2})/(\d{1,2})/(\d{4}|\d{2})(?:\s+(\d{1,2}):(\d{2})(?::(\d{2}))?)?$");
 
+      /// A thousands separator counts only before a group of three digits; one before fewer digits,
+      /// as in "1500.50" with "." for thousands, is read as the decimal point.
       public decimal CToN( string text, string decimalPoint, string thousandsSeparator)
       {
          string number = (text ?? "").Trim( );
          if ( thousandsSeparator.Length > 0 )
          {
-            number = number.Replace( thousandsSeparator, "");
+            number = Regex.Replace( number, Regex.Escape( thousandsSeparator) + @"(?=\d{3}(\D|$))", "").Replace( thousandsSeparator, ".");
          }
          decimal value;
          decimal.TryParse( number.Replace( decimalPoint, "."), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value);

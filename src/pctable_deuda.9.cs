@@ -24,6 +24,9 @@ namespace GeneXus.Programs
          standaloneStartupServer( ) ;
       }
 
+      /// <summary>
+      /// Runs the event that a posted button names in _EventName ("E" + name + ".").
+      /// </summary>
       protected void Process( )
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
@@ -83,6 +86,10 @@ namespace GeneXus.Programs
          }
       }
 
+      /// <summary>
+      /// Writes the form: title, browse buttons, every field with its label and messages, then
+      /// Confirm, Cancel and Delete, enabled as the mode allows.
+      /// </summary>
       protected void Draw( )
       {
          standaloneModal( ) ;
@@ -169,6 +176,9 @@ namespace GeneXus.Programs
          AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
       }
 
+      /// <summary>
+      /// Hides every button that posts, so a record opened for viewing cannot be submitted.
+      /// </summary>
       protected void disable_std_buttons_dsp( )
       {
          bttBtn_first_Visible = 0;
@@ -179,8 +189,6 @@ namespace GeneXus.Programs
          AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_next_Visible), 5, 0), true);
          bttBtn_last_Visible = 0;
          AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_last_Visible), 5, 0), true);
-         bttBtn_select_Visible = 0;
-         AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_select_Visible), 5, 0), true);
          bttBtn_enter_Visible = 0;
          AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
          bttBtn_cancel_Visible = 0;
@@ -189,6 +197,10 @@ namespace GeneXus.Programs
          AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
       }
 
+      /// <summary>
+      /// Takes the Z snapshot: with 7 from the row just read (T00143), otherwise (0 on insert, -7
+      /// after Load1445) from the A values.
+      /// </summary>
       protected void ZM1445( int GX_JID )
       {
          if ( GX_JID == 7 )

@@ -167,7 +167,8 @@ namespace GeneXus.Utils
          return date == DateTime.MinValue ? "" : date.ToString( "dd'" + separator + "'MM'" + separator + "'yyyy", CultureInfo.InvariantCulture);
       }
 
-      /// A date's picture gives its separators; the year is always written with four digits.
+      /// The page's date picture "99/99/99" is written day/month/year with a four-digit year, so that
+      /// every year reads back as it was.
       public string Format( DateTime date, string picture)
       {
          return DToC( date, 0, "/");

@@ -154,10 +154,6 @@ namespace GeneXus.Programs
 			SendCloseFormHiddens( ) ;
 		}
 
-		/// <summary>
-		/// Always returns true, which lets this form handle its events through AJAX requests such
-		/// as the sequence validation above.
-		/// </summary>
 		public void Valid_Pctable_deudasesionid( )
 		{
 			send_validation_outputs( ) ;
@@ -245,6 +241,10 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
 		}
 
+		/// <summary>
+		/// Always returns true, which lets this form handle its events through AJAX requests such
+		/// as the sequence validation above.
+		/// </summary>
 		public override bool SupportAjaxEvent( )
 		{
 			return true ;

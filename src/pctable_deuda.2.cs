@@ -151,8 +151,8 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A571PCTable_DeudaVigenciaPoliza", A571PCTable_DeudaVigenciaPoliza);
 				A572PCTable_DeudaConsultaFechaHora = T00143_A572PCTable_DeudaConsultaFechaHora[0];
 				n572PCTable_DeudaConsultaFechaHora = T00143_n572PCTable_DeudaConsultaFechaHora[0];
-				// The timestamp is formatted with an 8-character date and a 5-character time with
-				// seconds off. The separators are "/", ":" and a space.
+				// The timestamp is formatted with an 8-character date and a 5-character time, with
+				// seconds only when the value has them. The separators are "/", ":" and a space.
 				AssignAttri("", false, "A572PCTable_DeudaConsultaFechaHora", context.localUtil.TToC( A572PCTable_DeudaConsultaFechaHora, 8, 5, 0, 3, "/", ":", " "));
 				A366PCTable_DeudaCorredorId = T00143_A366PCTable_DeudaCorredorId[0];
 				n366PCTable_DeudaCorredorId = T00143_n366PCTable_DeudaCorredorId[0];

@@ -120,12 +120,22 @@ namespace GeneXus.Http
             FieldInfo field = GetType( ).GetField( parm[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if ( parm[1].Length > 0 && text != null && field != null )
             {
-               field.SetValue( this, field.FieldType == typeof( string ) ? (object)text : Convert.ChangeType( context.localUtil.CToN( text, ",", "."), field.FieldType));
+               try
+               {
+                  field.SetValue( this, field.FieldType == typeof( string ) ? (object)text : Convert.ChangeType( context.localUtil.CToN( text, ",", "."), field.FieldType));
+               }
+               catch ( OverflowException )
+               {
+                  // Too large for the field: it keeps what the reading of the posted form gave it.
+               }
             }
          }
+         // The event starts clean: what the reading of the posted form reported (its messages and
+         // the page's AnyError) belongs to a full post, not to this event.
          context.AjaxAttris.Clear( );
          context.AjaxProps.Clear( );
          context.GX_msglist.Items.Clear( );
+         GetType( ).GetField( "AnyError", BindingFlags.Instance | BindingFlags.NonPublic).SetValue( this, (short)0);
          string handler = Regex.Match( metadata, @"handler:'(\w+)'").Groups[1].Value;
          GetType( ).GetMethod( handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke( this, null);
          Dictionary<string, string> values = new Dictionary<string, string>( );

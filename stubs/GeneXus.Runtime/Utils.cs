@@ -174,14 +174,15 @@ namespace GeneXus.Utils
          return DToC( date, 0, "/");
       }
 
-      /// timeLength 5 writes hours:minutes, 8 adds the seconds.
+      /// timeLength 5 writes hours:minutes, 8 adds the seconds; seconds that the value has are
+      /// written with either, so that every date-time reads back as it was.
       public string TToC( DateTime dateTime, int dateLength, int timeLength, int timeFormat, int dateFormat, string dateSeparator, string timeSeparator, string separator)
       {
          if ( dateTime == DateTime.MinValue )
          {
             return "";
          }
-         string time = dateTime.ToString( timeLength >= 8 ? "HH':'mm':'ss" : "HH':'mm", CultureInfo.InvariantCulture).Replace( ":", timeSeparator);
+         string time = dateTime.ToString( timeLength >= 8 || dateTime.Second != 0 ? "HH':'mm':'ss" : "HH':'mm", CultureInfo.InvariantCulture).Replace( ":", timeSeparator);
          return DToC( dateTime, dateFormat, dateSeparator) + separator + time;
       }
 

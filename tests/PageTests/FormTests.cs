@@ -19,7 +19,7 @@ namespace PageTests
          ["PCTABLE_DEUDAPOLIZAVIGENCIADESDE"] = "01/01/2024", ["PCTABLE_DEUDAPOLIZAVIGENCIAHASTA"] = "31/12/2024", ["PCTABLE_DEUDAPOLIZAREASEGUROFACULTATIVO"] = "1",
          ["PCTABLE_DEUDAPOLIZAPADRE"] = "P-0", ["PCTABLE_DEUDAPOLIZARENOVACION"] = "1", ["PCTABLE_DEUDAPOLIZAPARTICIPACION"] = "50%",
          ["PCTABLE_DEUDAESTADOCOMPROBANTEPAGO"] = "OK", ["PCTABLE_DEUDAESTADO"] = "VIGENTE", ["PCTABLE_DEUDAESTADOORDEN"] = "4",
-         ["PCTABLE_DEUDACUOTASVSTOTALCUOTAS"] = "3/12", ["PCTABLE_DEUDAVIGENCIAPOLIZA"] = "2024", ["PCTABLE_DEUDACONSULTAFECHAHORA"] = "15/03/2024 09:45",
+         ["PCTABLE_DEUDACUOTASVSTOTALCUOTAS"] = "3/12", ["PCTABLE_DEUDAVIGENCIAPOLIZA"] = "2024", ["PCTABLE_DEUDACONSULTAFECHAHORA"] = "15/03/2024 09:45:30",
          ["PCTABLE_DEUDACORREDORID"] = "9876543210",
       };
 
@@ -42,7 +42,7 @@ namespace PageTests
          Assert.Equal("", page["PCTABLE_DEUDASESIONID"]);
          Assert.Equal("", page["PCTABLE_DEUDAESTADO"]);
          Assert.Equal("INS", page["Mode"]);
-         Assert.Equal("1500.50|1800-05-10|2024-02-01|2199-12-31|1234567.89|1|2024-03-15 09:45:00|9876543210|Ana Pérez & Cía",
+         Assert.Equal("1500.50|1800-05-10|2024-02-01|2199-12-31|1234567.89|1|2024-03-15 09:45:30|9876543210|Ana Pérez & Cía",
             Page.Sql("SELECT concat_ws('|', PCTable_DeudaPlanPagoMonto, PCTable_DeudaPlanPagoDetalleVencimiento, PCTable_DeudaPlanPagoDetalleFechaPago, PCTable_DeudaFechaPago, PCTable_DeudaValorPesosHoy, PCTable_DeudaPolizaRenovacion, PCTable_DeudaConsultaFechaHora, PCTable_DeudaCorredorId, PCTable_DeudaContratanteNombreCompleto) FROM PCTable_Deuda"));
          var shown = Page.Open("?viewer,S1,1");
          foreach (var field in Full())

@@ -28,7 +28,7 @@ namespace PageTests
          page["PCTABLE_DEUDAESTADO"] = "CERRADO";
          page = page.Post("EENTER.");
          Assert.Equal(new[] {"Registro modificado"}, page.Messages());
-         Assert.Equal("CERRADO|1500.50|1800-05-10|2199-12-31|2024-03-15 09:45:00|1234567.89|9876543210", Row("A"));
+         Assert.Equal("CERRADO|1500.50|1800-05-10|2199-12-31|2024-03-15 09:45:30|1234567.89|9876543210", Row("A"));
          Assert.Equal("CERRADO", page["PCTABLE_DEUDAESTADO"]);
          page["PCTABLE_DEUDAPLANPAGOMONTO"] = "0";
          Assert.Equal(new[] {"Registro modificado"}, page.Post("EENTER.").Messages());

@@ -12,11 +12,12 @@ namespace PageTests
          var page = Page.Open();
          page["PCTABLE_DEUDASESIONID"] = "A";
          page["PCTABLE_DEUDASECUENCIA"] = "1";
+         page["PCTABLE_DEUDAPLANPAGODETALLEFECHAPAGO"] = "31/02/2024";
          var answer = page.Validate("VALID_PCTABLE_DEUDASECUENCIA");
          Assert.Equal("UPD", page["Mode"]);
          Assert.Equal("1500.50", page["PCTABLE_DEUDAPLANPAGOMONTO"]);
          Assert.Equal("10/05/1800", page["PCTABLE_DEUDAPLANPAGODETALLEVENCIMIENTO"]);
-         Assert.Equal("15/03/2024 09:45:00", page["PCTABLE_DEUDACONSULTAFECHAHORA"]);
+         Assert.Equal("15/03/2024 09:45:30", page["PCTABLE_DEUDACONSULTAFECHAHORA"]);
          Assert.Equal("1", page["PCTABLE_DEUDAPOLIZARENOVACION"]);
          Assert.Contains(answer.GetProperty("props").EnumerateArray(), p => p[0].GetString() == "BTN_DELETE" && p[2].GetString() == "1");
          page["PCTABLE_DEUDAESTADO"] = "CERRADO";
@@ -35,6 +36,8 @@ namespace PageTests
          Assert.Equal("2", page["PCTABLE_DEUDASECUENCIA"]);
          Assert.Equal("", page["PCTABLE_DEUDAESTADO"]);
          Assert.Equal("INS", page["Mode"]);
+         page["PCTABLE_DEUDASECUENCIA"] = "99999999999";
+         Assert.Empty(page.Validate("VALID_PCTABLE_DEUDASECUENCIA").GetProperty("messages").EnumerateArray());
       }
 
       [Fact]

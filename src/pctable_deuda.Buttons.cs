@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 				A364PCTable_DeudaSesionId = T00143_A364PCTable_DeudaSesionId[0];
 				AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 				A365PCTable_DeudaSecuencia = T00143_A365PCTable_DeudaSecuencia[0];
-				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 				A534PCTable_DeudaTipoPresentacion = T00143_A534PCTable_DeudaTipoPresentacion[0];
 				// Each nullable column is copied with its n-flag, which marks a null from the
 				// database. The flag must travel with the value, or a null is written back as an
@@ -46,16 +46,16 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A537PCTable_DeudaMonedaPlanPagoCodigo", A537PCTable_DeudaMonedaPlanPagoCodigo);
 				A538PCTable_DeudaPlanPagoCantidadCuotas = T00143_A538PCTable_DeudaPlanPagoCantidadCuotas[0];
 				n538PCTable_DeudaPlanPagoCantidadCuotas = T00143_n538PCTable_DeudaPlanPagoCantidadCuotas[0];
-				AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0));
+				AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0));
 				A539PCTable_DeudaPolizaNumero = T00143_A539PCTable_DeudaPolizaNumero[0];
 				n539PCTable_DeudaPolizaNumero = T00143_n539PCTable_DeudaPolizaNumero[0];
 				AssignAttri("", false, "A539PCTable_DeudaPolizaNumero", A539PCTable_DeudaPolizaNumero);
 				A540PCTable_DeudaPlanPagoId = T00143_A540PCTable_DeudaPlanPagoId[0];
 				n540PCTable_DeudaPlanPagoId = T00143_n540PCTable_DeudaPlanPagoId[0];
-				AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0));
+				AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0));
 				A541PCTable_DeudaPlanPagoCuotas = T00143_A541PCTable_DeudaPlanPagoCuotas[0];
 				n541PCTable_DeudaPlanPagoCuotas = T00143_n541PCTable_DeudaPlanPagoCuotas[0];
-				AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0));
+				AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0));
 				A542PCTable_DeudaPlanPagoMonto = T00143_A542PCTable_DeudaPlanPagoMonto[0];
 				n542PCTable_DeudaPlanPagoMonto = T00143_n542PCTable_DeudaPlanPagoMonto[0];
 				// Amounts are sent to the page with 19 digits and 2 decimals. Changing the length
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A547PCTable_DeudaFormaPagoPlanDescripcion", A547PCTable_DeudaFormaPagoPlanDescripcion);
 				A548PCTable_DeudaTesoreriaPagoFolio = T00143_A548PCTable_DeudaTesoreriaPagoFolio[0];
 				n548PCTable_DeudaTesoreriaPagoFolio = T00143_n548PCTable_DeudaTesoreriaPagoFolio[0];
-				AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0));
+				AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0));
 				A549PCTable_DeudaTesoreriaPagoFolioComprobante = T00143_A549PCTable_DeudaTesoreriaPagoFolioComprobante[0];
 				n549PCTable_DeudaTesoreriaPagoFolioComprobante = T00143_n549PCTable_DeudaTesoreriaPagoFolioComprobante[0];
 				AssignAttri("", false, "A549PCTable_DeudaTesoreriaPagoFolioComprobante", A549PCTable_DeudaTesoreriaPagoFolioComprobante);
@@ -87,7 +87,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A550PCTable_DeudaFacturaFolioTributario", A550PCTable_DeudaFacturaFolioTributario);
 				A551PCTable_DeudaFacturaId = T00143_A551PCTable_DeudaFacturaId[0];
 				n551PCTable_DeudaFacturaId = T00143_n551PCTable_DeudaFacturaId[0];
-				AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0));
+				AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0));
 				A552PCTable_DeudaDocumentoTributarioCodigo = T00143_A552PCTable_DeudaDocumentoTributarioCodigo[0];
 				n552PCTable_DeudaDocumentoTributarioCodigo = T00143_n552PCTable_DeudaDocumentoTributarioCodigo[0];
 				AssignAttri("", false, "A552PCTable_DeudaDocumentoTributarioCodigo", A552PCTable_DeudaDocumentoTributarioCodigo);
@@ -112,10 +112,10 @@ namespace GeneXus.Programs
 				A559PCTable_DeudaFacturaAnticipada = T00143_A559PCTable_DeudaFacturaAnticipada[0];
 				n559PCTable_DeudaFacturaAnticipada = T00143_n559PCTable_DeudaFacturaAnticipada[0];
 				// Flag columns are sent as a single digit with no decimals.
-				AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0));
+				AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0));
 				A560PCTable_DeudaPolizaCoaseguro = T00143_A560PCTable_DeudaPolizaCoaseguro[0];
 				n560PCTable_DeudaPolizaCoaseguro = T00143_n560PCTable_DeudaPolizaCoaseguro[0];
-				AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+				AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
 				A561PCTable_DeudaPolizaVigenciaDesde = T00143_A561PCTable_DeudaPolizaVigenciaDesde[0];
 				n561PCTable_DeudaPolizaVigenciaDesde = T00143_n561PCTable_DeudaPolizaVigenciaDesde[0];
 				AssignAttri("", false, "A561PCTable_DeudaPolizaVigenciaDesde", context.localUtil.Format(A561PCTable_DeudaPolizaVigenciaDesde, "99/99/99"));
@@ -124,13 +124,13 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A562PCTable_DeudaPolizaVigenciaHasta", context.localUtil.Format(A562PCTable_DeudaPolizaVigenciaHasta, "99/99/99"));
 				A563PCTable_DeudaPolizaReaseguroFacultativo = T00143_A563PCTable_DeudaPolizaReaseguroFacultativo[0];
 				n563PCTable_DeudaPolizaReaseguroFacultativo = T00143_n563PCTable_DeudaPolizaReaseguroFacultativo[0];
-				AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+				AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
 				A564PCTable_DeudaPolizaPadre = T00143_A564PCTable_DeudaPolizaPadre[0];
 				n564PCTable_DeudaPolizaPadre = T00143_n564PCTable_DeudaPolizaPadre[0];
 				AssignAttri("", false, "A564PCTable_DeudaPolizaPadre", A564PCTable_DeudaPolizaPadre);
 				A565PCTable_DeudaPolizaRenovacion = T00143_A565PCTable_DeudaPolizaRenovacion[0];
 				n565PCTable_DeudaPolizaRenovacion = T00143_n565PCTable_DeudaPolizaRenovacion[0];
-				AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+				AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
 				A566PCTable_DeudaPolizaParticipacion = T00143_A566PCTable_DeudaPolizaParticipacion[0];
 				n566PCTable_DeudaPolizaParticipacion = T00143_n566PCTable_DeudaPolizaParticipacion[0];
 				AssignAttri("", false, "A566PCTable_DeudaPolizaParticipacion", A566PCTable_DeudaPolizaParticipacion);
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A568PCTable_DeudaEstado", A568PCTable_DeudaEstado);
 				A569PCTable_DeudaEstadoOrden = T00143_A569PCTable_DeudaEstadoOrden[0];
 				n569PCTable_DeudaEstadoOrden = T00143_n569PCTable_DeudaEstadoOrden[0];
-				AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0));
+				AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0));
 				A570PCTable_DeudaCuotasVSTotalCuotas = T00143_A570PCTable_DeudaCuotasVSTotalCuotas[0];
 				n570PCTable_DeudaCuotasVSTotalCuotas = T00143_n570PCTable_DeudaCuotasVSTotalCuotas[0];
 				AssignAttri("", false, "A570PCTable_DeudaCuotasVSTotalCuotas", A570PCTable_DeudaCuotasVSTotalCuotas);
@@ -156,7 +156,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A572PCTable_DeudaConsultaFechaHora", context.localUtil.TToC( A572PCTable_DeudaConsultaFechaHora, 8, 5, 0, 3, "/", ":", " "));
 				A366PCTable_DeudaCorredorId = T00143_A366PCTable_DeudaCorredorId[0];
 				n366PCTable_DeudaCorredorId = T00143_n366PCTable_DeudaCorredorId[0];
-				AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0));
+				AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0));
 				// The Z copies of the key hold the key as it was loaded. btn_enter and btn_delete
 				// compare the edited key against them to detect a changed key.
 				Z364PCTable_DeudaSesionId = A364PCTable_DeudaSesionId;
@@ -237,7 +237,7 @@ namespace GeneXus.Programs
 					A364PCTable_DeudaSesionId = T00146_A364PCTable_DeudaSesionId[0];
 					AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 					A365PCTable_DeudaSecuencia = T00146_A365PCTable_DeudaSecuencia[0];
-					AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+					AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 					RcdFound45 = 1;
 				}
 			}
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 					A364PCTable_DeudaSesionId = T00147_A364PCTable_DeudaSesionId[0];
 					AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 					A365PCTable_DeudaSecuencia = T00147_A365PCTable_DeudaSecuencia[0];
-					AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+					AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 					RcdFound45 = 1;
 				}
 			}
@@ -303,7 +303,7 @@ namespace GeneXus.Programs
 						A364PCTable_DeudaSesionId = Z364PCTable_DeudaSesionId;
 						AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 						A365PCTable_DeudaSecuencia = Z365PCTable_DeudaSecuencia;
-						AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+						AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "PCTABLE_DEUDASESIONID");
 						AnyError = 1;
 						GX_FocusControl = edtPCTable_DeudaSesionId_Internalname;
@@ -393,7 +393,7 @@ namespace GeneXus.Programs
 				A364PCTable_DeudaSesionId = Z364PCTable_DeudaSesionId;
 				AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 				A365PCTable_DeudaSecuencia = Z365PCTable_DeudaSecuencia;
-				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PCTABLE_DEUDASESIONID");
 				AnyError = 1;
 				GX_FocusControl = edtPCTable_DeudaSesionId_Internalname;
@@ -427,7 +427,7 @@ namespace GeneXus.Programs
 			// Fetching a record resets confirmation, so an earlier confirm does not carry over to
 			// the new record.
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			getEqualNoModal( ) ;
 			if ( RcdFound45 == 0 )
 			{
@@ -450,7 +450,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// ScanStart1445 positions at the first record and sets RcdFound45. With an empty table
 			// only an informational message is shown, not an error.
 			ScanStart1445( ) ;
@@ -477,7 +477,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// move_previous keeps the key on screen when there is no such record, so the shown
 			// record is read again.
 			move_previous( ) ;
@@ -501,7 +501,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// move_next keeps the key on screen when there is no such record, so the shown
 			// record is read again.
 			move_next( ) ;
@@ -525,7 +525,7 @@ namespace GeneXus.Programs
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			// The scan runs to its end; the key of its last row stays on screen.
 			ScanStart1445( ) ;
 			if ( RcdFound45 == 0 )

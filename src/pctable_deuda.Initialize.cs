@@ -1,4 +1,3 @@
-using GeneXus.Http;
 using System;
 using System.Web.UI;
 using GeneXus.Application;

@@ -104,25 +104,25 @@ namespace GeneXus.Programs
          GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, "Next", "ENEXT.", bttBtn_next_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, "Last", "ELAST.", bttBtn_last_Visible, 1);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaSesionId_Internalname, A364PCTable_DeudaSesionId, "PCTable_Deuda Sesion Id", edtPCTable_DeudaSesionId_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaSecuencia_Internalname, StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0), "PCTable_Deuda Secuencia", edtPCTable_DeudaSecuencia_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaSecuencia_Internalname, StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0), "PCTable_Deuda Secuencia", edtPCTable_DeudaSecuencia_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaTipoPresentacion_Internalname, A534PCTable_DeudaTipoPresentacion, "PCTable_Deuda Tipo Presentacion", edtPCTable_DeudaTipoPresentacion_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaContratanteRut_Internalname, A535PCTable_DeudaContratanteRut, "PCTable_Deuda Contratante Rut", edtPCTable_DeudaContratanteRut_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaContratanteNombreCompleto_Internalname, A536PCTable_DeudaContratanteNombreCompleto, "PCTable_Deuda Contratante Nombre Completo", edtPCTable_DeudaContratanteNombreCompleto_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaMonedaPlanPagoCodigo_Internalname, A537PCTable_DeudaMonedaPlanPagoCodigo, "PCTable_Deuda Moneda Plan Pago Codigo", edtPCTable_DeudaMonedaPlanPagoCodigo_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoCantidadCuotas_Internalname, StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0), "PCTable_Deuda Plan Pago Cantidad Cuotas", edtPCTable_DeudaPlanPagoCantidadCuotas_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoCantidadCuotas_Internalname, StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0), "PCTable_Deuda Plan Pago Cantidad Cuotas", edtPCTable_DeudaPlanPagoCantidadCuotas_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPolizaNumero_Internalname, A539PCTable_DeudaPolizaNumero, "PCTable_Deuda Poliza Numero", edtPCTable_DeudaPolizaNumero_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoId_Internalname, StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0), "PCTable_Deuda Plan Pago Id", edtPCTable_DeudaPlanPagoId_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoCuotas_Internalname, StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0), "PCTable_Deuda Plan Pago Cuotas", edtPCTable_DeudaPlanPagoCuotas_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoId_Internalname, StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0), "PCTable_Deuda Plan Pago Id", edtPCTable_DeudaPlanPagoId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoCuotas_Internalname, StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0), "PCTable_Deuda Plan Pago Cuotas", edtPCTable_DeudaPlanPagoCuotas_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoMonto_Internalname, StringUtil.LTrimStr( A542PCTable_DeudaPlanPagoMonto, 19, 2), "PCTable_Deuda Plan Pago Monto", edtPCTable_DeudaPlanPagoMonto_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoDetalleVencimiento_Internalname, context.localUtil.Format(A543PCTable_DeudaPlanPagoDetalleVencimiento, "99/99/99"), "PCTable_Deuda Plan Pago Detalle Vencimiento", edtPCTable_DeudaPlanPagoDetalleVencimiento_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoDetalleFechaPago_Internalname, context.localUtil.Format(A544PCTable_DeudaPlanPagoDetalleFechaPago, "99/99/99"), "PCTable_Deuda Plan Pago Detalle Fecha Pago", edtPCTable_DeudaPlanPagoDetalleFechaPago_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoDetalleValor_Internalname, StringUtil.LTrimStr( A545PCTable_DeudaPlanPagoDetalleValor, 19, 2), "PCTable_Deuda Plan Pago Detalle Valor", edtPCTable_DeudaPlanPagoDetalleValor_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFormaPagoPlanCodigo_Internalname, A546PCTable_DeudaFormaPagoPlanCodigo, "PCTable_Deuda Forma Pago Plan Codigo", edtPCTable_DeudaFormaPagoPlanCodigo_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFormaPagoPlanDescripcion_Internalname, A547PCTable_DeudaFormaPagoPlanDescripcion, "PCTable_Deuda Forma Pago Plan Descripcion", edtPCTable_DeudaFormaPagoPlanDescripcion_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaTesoreriaPagoFolio_Internalname, StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0), "PCTable_Deuda Tesoreria Pago Folio", edtPCTable_DeudaTesoreriaPagoFolio_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaTesoreriaPagoFolio_Internalname, StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0), "PCTable_Deuda Tesoreria Pago Folio", edtPCTable_DeudaTesoreriaPagoFolio_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaTesoreriaPagoFolioComprobante_Internalname, A549PCTable_DeudaTesoreriaPagoFolioComprobante, "PCTable_Deuda Tesoreria Pago Folio Comprobante", edtPCTable_DeudaTesoreriaPagoFolioComprobante_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFacturaFolioTributario_Internalname, A550PCTable_DeudaFacturaFolioTributario, "PCTable_Deuda Factura Folio Tributario", edtPCTable_DeudaFacturaFolioTributario_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFacturaId_Internalname, StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0), "PCTable_Deuda Factura Id", edtPCTable_DeudaFacturaId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFacturaId_Internalname, StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0), "PCTable_Deuda Factura Id", edtPCTable_DeudaFacturaId_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaDocumentoTributarioCodigo_Internalname, A552PCTable_DeudaDocumentoTributarioCodigo, "PCTable_Deuda Documento Tributario Codigo", edtPCTable_DeudaDocumentoTributarioCodigo_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFechaPago_Internalname, context.localUtil.Format(A553PCTable_DeudaFechaPago, "99/99/99"), "PCTable_Deuda Fecha Pago", edtPCTable_DeudaFechaPago_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoDocumentadoFolio_Internalname, A554PCTable_DeudaPlanPagoDocumentadoFolio, "PCTable_Deuda Plan Pago Documentado Folio", edtPCTable_DeudaPlanPagoDocumentadoFolio_Enabled);
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaTipoCambioDiario_Internalname, StringUtil.LTrimStr( A556PCTable_DeudaTipoCambioDiario, 15, 2), "PCTable_Deuda Tipo Cambio Diario", edtPCTable_DeudaTipoCambioDiario_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaValorPesosHoy_Internalname, StringUtil.LTrimStr( A557PCTable_DeudaValorPesosHoy, 15, 2), "PCTable_Deuda Valor Pesos Hoy", edtPCTable_DeudaValorPesosHoy_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPlanPagoDetalleEstado_Internalname, A558PCTable_DeudaPlanPagoDetalleEstado, "PCTable_Deuda Plan Pago Detalle Estado", edtPCTable_DeudaPlanPagoDetalleEstado_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFacturaAnticipada_Internalname, StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0), "PCTable_Deuda Factura Anticipada", edtPCTable_DeudaFacturaAnticipada_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaFacturaAnticipada_Internalname, StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0), "PCTable_Deuda Factura Anticipada", edtPCTable_DeudaFacturaAnticipada_Enabled);
          GxWebStd.gx_checkbox_ctrl( context, chkPCTable_DeudaPolizaCoaseguro_Internalname, (A560PCTable_DeudaPolizaCoaseguro==1), "PCTable_Deuda Poliza Coaseguro", chkPCTable_DeudaPolizaCoaseguro.Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPolizaVigenciaDesde_Internalname, context.localUtil.Format(A561PCTable_DeudaPolizaVigenciaDesde, "99/99/99"), "PCTable_Deuda Poliza Vigencia Desde", edtPCTable_DeudaPolizaVigenciaDesde_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPolizaVigenciaHasta_Internalname, context.localUtil.Format(A562PCTable_DeudaPolizaVigenciaHasta, "99/99/99"), "PCTable_Deuda Poliza Vigencia Hasta", edtPCTable_DeudaPolizaVigenciaHasta_Enabled);
@@ -140,11 +140,11 @@ namespace GeneXus.Programs
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaPolizaParticipacion_Internalname, A566PCTable_DeudaPolizaParticipacion, "PCTable_Deuda Poliza Participacion", edtPCTable_DeudaPolizaParticipacion_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaEstadoComprobantePago_Internalname, A567PCTable_DeudaEstadoComprobantePago, "PCTable_Deuda Estado Comprobante Pago", edtPCTable_DeudaEstadoComprobantePago_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaEstado_Internalname, A568PCTable_DeudaEstado, "PCTable_Deuda Estado", edtPCTable_DeudaEstado_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaEstadoOrden_Internalname, StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0), "PCTable_Deuda Estado Orden", edtPCTable_DeudaEstadoOrden_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaEstadoOrden_Internalname, StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0), "PCTable_Deuda Estado Orden", edtPCTable_DeudaEstadoOrden_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaCuotasVSTotalCuotas_Internalname, A570PCTable_DeudaCuotasVSTotalCuotas, "PCTable_Deuda Cuotas VS Total Cuotas", edtPCTable_DeudaCuotasVSTotalCuotas_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaVigenciaPoliza_Internalname, A571PCTable_DeudaVigenciaPoliza, "PCTable_Deuda Vigencia Poliza", edtPCTable_DeudaVigenciaPoliza_Enabled);
          GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaConsultaFechaHora_Internalname, context.localUtil.TToC( A572PCTable_DeudaConsultaFechaHora, 8, 5, 0, 3, "/", ":", " "), "PCTable_Deuda Consulta Fecha Hora", edtPCTable_DeudaConsultaFechaHora_Enabled);
-         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaCorredorId_Internalname, StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0), "PCTable_Deuda Corredor Id", edtPCTable_DeudaCorredorId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtPCTable_DeudaCorredorId_Internalname, StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0), "PCTable_Deuda Corredor Id", edtPCTable_DeudaCorredorId_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirm", "EENTER.", bttBtn_enter_Visible, bttBtn_enter_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancel", "ECANCEL.", bttBtn_cancel_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Delete", "EDELETE.", bttBtn_delete_Visible, bttBtn_delete_Enabled);
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
          {
             bttBtn_delete_Enabled = 1;
          }
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          if ( IsDsp( ) )
          {
             bttBtn_enter_Enabled = 0;
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
          {
             bttBtn_enter_Enabled = 1;
          }
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
       }
 
       /// <summary>
@@ -182,19 +182,19 @@ namespace GeneXus.Programs
       protected void disable_std_buttons_dsp( )
       {
          bttBtn_first_Visible = 0;
-         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_first_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_first_Visible, 5, 0), true);
          bttBtn_previous_Visible = 0;
-         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_previous_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_previous_Visible, 5, 0), true);
          bttBtn_next_Visible = 0;
-         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_next_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_next_Visible, 5, 0), true);
          bttBtn_last_Visible = 0;
-         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_last_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_last_Visible, 5, 0), true);
          bttBtn_enter_Visible = 0;
-         AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
          bttBtn_cancel_Visible = 0;
-         AssignProp("", false, bttBtn_cancel_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_cancel_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_cancel_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_cancel_Visible, 5, 0), true);
          bttBtn_delete_Visible = 0;
-         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
       }
 
       /// <summary>

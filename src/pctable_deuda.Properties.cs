@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
          Form.Background = "";
          Form.Textcolor = 0;
          // White background, with a text colour of 0 on the line above.
-         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Backcolor = 0xFFFFFF;
          Form.Caption = "Auxiliar deuda";
          // Every button and field starts enabled and visible, with an empty Jsonclick. Anything
          // narrower has to be applied after this method has run.
@@ -210,13 +210,13 @@ namespace GeneXus.Programs {
          // Any stored value whose one-digit text is not exactly "1" is forced to 0, so the flag
          // leaves here as 0 or 1 only. For example 1 becomes "1" and stays 1, while 0 or 5 becomes
          // "0" or "5" and ends as 0.
-         A560PCTable_DeudaPolizaCoaseguro = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
+         A560PCTable_DeudaPolizaCoaseguro = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A560PCTable_DeudaPolizaCoaseguro, 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
          // Marks the attribute as holding a value rather than null, since the line above always
          // gives it 0 or 1.
          n560PCTable_DeudaPolizaCoaseguro = false;
          // Sends the normalized value to the client, so the page shows the same 0 or 1 the server
          // now holds.
-         AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+         AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
          chkPCTable_DeudaPolizaReaseguroFacultativo.Name = "PCTABLE_DEUDAPOLIZAREASEGUROFACULTATIVO";
          chkPCTable_DeudaPolizaReaseguroFacultativo.WebTags = "";
          chkPCTable_DeudaPolizaReaseguroFacultativo.Caption = "";
@@ -224,9 +224,9 @@ namespace GeneXus.Programs {
          chkPCTable_DeudaPolizaReaseguroFacultativo.CheckedValue = "0";
          // Same normalization as the co-insurance flag: only an exact "1" survives as 1, and every
          // other value becomes 0.
-         A563PCTable_DeudaPolizaReaseguroFacultativo = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
+         A563PCTable_DeudaPolizaReaseguroFacultativo = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
          n563PCTable_DeudaPolizaReaseguroFacultativo = false;
-         AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+         AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
          chkPCTable_DeudaPolizaRenovacion.Name = "PCTABLE_DEUDAPOLIZARENOVACION";
          chkPCTable_DeudaPolizaRenovacion.WebTags = "";
          chkPCTable_DeudaPolizaRenovacion.Caption = "";
@@ -234,9 +234,9 @@ namespace GeneXus.Programs {
          chkPCTable_DeudaPolizaRenovacion.CheckedValue = "0";
          // Same normalization as the co-insurance flag: only an exact "1" survives as 1, and every
          // other value becomes 0.
-         A565PCTable_DeudaPolizaRenovacion = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
+         A565PCTable_DeudaPolizaRenovacion = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A565PCTable_DeudaPolizaRenovacion, 1, 0, ".", "")), "1")==0 ? 1 : 0) ;
          n565PCTable_DeudaPolizaRenovacion = false;
-         AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+         AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
       }
 
       /// <summary>
@@ -246,7 +246,7 @@ namespace GeneXus.Programs {
       protected void AfterKeyLoadScreen( )
       {
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          // Focus is placed on the presentation-type field after a key load, and the client is told
          // about it.

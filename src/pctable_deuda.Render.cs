@@ -21,91 +21,91 @@ public partial class pctable_deuda : GXDataArea, IRequiresSessionState
       edtPCTable_DeudaSesionId_Enabled = 0;
       // AssignProp carries the flag as text. LTrimStr with width 5 and 0 decimals turns 0 into
       // "0", with no padding.
-      AssignProp("", false, edtPCTable_DeudaSesionId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaSesionId_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaSesionId_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaSesionId_Enabled, 5, 0), true);
       edtPCTable_DeudaSecuencia_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaSecuencia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaSecuencia_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaSecuencia_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaSecuencia_Enabled, 5, 0), true);
       edtPCTable_DeudaTipoPresentacion_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaTipoPresentacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaTipoPresentacion_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaTipoPresentacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaTipoPresentacion_Enabled, 5, 0), true);
       edtPCTable_DeudaContratanteRut_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaContratanteRut_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaContratanteRut_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaContratanteRut_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaContratanteRut_Enabled, 5, 0), true);
       edtPCTable_DeudaContratanteNombreCompleto_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaContratanteNombreCompleto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaContratanteNombreCompleto_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaContratanteNombreCompleto_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaContratanteNombreCompleto_Enabled, 5, 0), true);
       edtPCTable_DeudaMonedaPlanPagoCodigo_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaMonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaMonedaPlanPagoCodigo_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaMonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaMonedaPlanPagoCodigo_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoCantidadCuotas_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoCantidadCuotas_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoCantidadCuotas_Enabled, 5, 0), true);
       edtPCTable_DeudaPolizaNumero_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPolizaNumero_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPolizaNumero_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPolizaNumero_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoId_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoId_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoId_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoCuotas_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoCuotas_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoCuotas_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoMonto_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoMonto_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoMonto_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoDetalleVencimiento_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoDetalleVencimiento_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoDetalleVencimiento_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoDetalleFechaPago_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoDetalleFechaPago_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoDetalleFechaPago_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoDetalleValor_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleValor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoDetalleValor_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleValor_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoDetalleValor_Enabled, 5, 0), true);
       edtPCTable_DeudaFormaPagoPlanCodigo_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFormaPagoPlanCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFormaPagoPlanCodigo_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFormaPagoPlanCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFormaPagoPlanCodigo_Enabled, 5, 0), true);
       edtPCTable_DeudaFormaPagoPlanDescripcion_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFormaPagoPlanDescripcion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFormaPagoPlanDescripcion_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFormaPagoPlanDescripcion_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFormaPagoPlanDescripcion_Enabled, 5, 0), true);
       edtPCTable_DeudaTesoreriaPagoFolio_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaTesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaTesoreriaPagoFolio_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaTesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaTesoreriaPagoFolio_Enabled, 5, 0), true);
       edtPCTable_DeudaTesoreriaPagoFolioComprobante_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaTesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaTesoreriaPagoFolioComprobante_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaTesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaTesoreriaPagoFolioComprobante_Enabled, 5, 0), true);
       edtPCTable_DeudaFacturaFolioTributario_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFacturaFolioTributario_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFacturaFolioTributario_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFacturaFolioTributario_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFacturaFolioTributario_Enabled, 5, 0), true);
       edtPCTable_DeudaFacturaId_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFacturaId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFacturaId_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFacturaId_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFacturaId_Enabled, 5, 0), true);
       edtPCTable_DeudaDocumentoTributarioCodigo_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaDocumentoTributarioCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaDocumentoTributarioCodigo_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaDocumentoTributarioCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaDocumentoTributarioCodigo_Enabled, 5, 0), true);
       edtPCTable_DeudaFechaPago_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFechaPago_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFechaPago_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFechaPago_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoDocumentadoFolio_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoDocumentadoFolio_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoDocumentadoFolio_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoUltimaCuota_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoUltimaCuota_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoUltimaCuota_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoUltimaCuota_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoUltimaCuota_Enabled, 5, 0), true);
       edtPCTable_DeudaTipoCambioDiario_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaTipoCambioDiario_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaTipoCambioDiario_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaTipoCambioDiario_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaTipoCambioDiario_Enabled, 5, 0), true);
       edtPCTable_DeudaValorPesosHoy_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaValorPesosHoy_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaValorPesosHoy_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaValorPesosHoy_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaValorPesosHoy_Enabled, 5, 0), true);
       edtPCTable_DeudaPlanPagoDetalleEstado_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPlanPagoDetalleEstado_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPlanPagoDetalleEstado_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPlanPagoDetalleEstado_Enabled, 5, 0), true);
       edtPCTable_DeudaFacturaAnticipada_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaFacturaAnticipada_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaFacturaAnticipada_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaFacturaAnticipada_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaFacturaAnticipada_Enabled, 5, 0), true);
       // Check boxes keep their Enabled flag on the control object rather than in a separate field.
       // The pattern is the same: set it to 0, then push it to the client.
       chkPCTable_DeudaPolizaCoaseguro.Enabled = 0;
       AssignProp("", false, chkPCTable_DeudaPolizaCoaseguro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPCTable_DeudaPolizaCoaseguro.Enabled), 5, 0), true);
       edtPCTable_DeudaPolizaVigenciaDesde_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPolizaVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPolizaVigenciaDesde_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPolizaVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPolizaVigenciaDesde_Enabled, 5, 0), true);
       edtPCTable_DeudaPolizaVigenciaHasta_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPolizaVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPolizaVigenciaHasta_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPolizaVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPolizaVigenciaHasta_Enabled, 5, 0), true);
       chkPCTable_DeudaPolizaReaseguroFacultativo.Enabled = 0;
       AssignProp("", false, chkPCTable_DeudaPolizaReaseguroFacultativo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPCTable_DeudaPolizaReaseguroFacultativo.Enabled), 5, 0), true);
       edtPCTable_DeudaPolizaPadre_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPolizaPadre_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPolizaPadre_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPolizaPadre_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPolizaPadre_Enabled, 5, 0), true);
       chkPCTable_DeudaPolizaRenovacion.Enabled = 0;
       AssignProp("", false, chkPCTable_DeudaPolizaRenovacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPCTable_DeudaPolizaRenovacion.Enabled), 5, 0), true);
       edtPCTable_DeudaPolizaParticipacion_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaPolizaParticipacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaPolizaParticipacion_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaPolizaParticipacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaPolizaParticipacion_Enabled, 5, 0), true);
       edtPCTable_DeudaEstadoComprobantePago_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaEstadoComprobantePago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaEstadoComprobantePago_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaEstadoComprobantePago_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaEstadoComprobantePago_Enabled, 5, 0), true);
       edtPCTable_DeudaEstado_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaEstado_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaEstado_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaEstado_Enabled, 5, 0), true);
       edtPCTable_DeudaEstadoOrden_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaEstadoOrden_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaEstadoOrden_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaEstadoOrden_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaEstadoOrden_Enabled, 5, 0), true);
       edtPCTable_DeudaCuotasVSTotalCuotas_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaCuotasVSTotalCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaCuotasVSTotalCuotas_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaCuotasVSTotalCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaCuotasVSTotalCuotas_Enabled, 5, 0), true);
       edtPCTable_DeudaVigenciaPoliza_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaVigenciaPoliza_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaVigenciaPoliza_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaVigenciaPoliza_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaVigenciaPoliza_Enabled, 5, 0), true);
       edtPCTable_DeudaConsultaFechaHora_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaConsultaFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaConsultaFechaHora_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaConsultaFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaConsultaFechaHora_Enabled, 5, 0), true);
       edtPCTable_DeudaCorredorId_Enabled = 0;
-      AssignProp("", false, edtPCTable_DeudaCorredorId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPCTable_DeudaCorredorId_Enabled), 5, 0), true);
+      AssignProp("", false, edtPCTable_DeudaCorredorId_Internalname, "Enabled", StringUtil.LTrimStr( edtPCTable_DeudaCorredorId_Enabled, 5, 0), true);
    }
 
    protected void send_integrity_lvl_hashes1445( )
@@ -227,15 +227,15 @@ public partial class pctable_deuda : GXDataArea, IRequiresSessionState
       GxWebStd.gx_hidden_field( context, "Z364PCTable_DeudaSesionId", Z364PCTable_DeudaSesionId);
       // Integers use NToC with width 9, 0 decimals, "," as decimal separator and no thousands
       // separator. LTrim drops the leading padding, so 42 is sent as "42".
-      GxWebStd.gx_hidden_field( context, "Z365PCTable_DeudaSecuencia", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z365PCTable_DeudaSecuencia), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z365PCTable_DeudaSecuencia", StringUtil.LTrim( StringUtil.NToC( Z365PCTable_DeudaSecuencia, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z534PCTable_DeudaTipoPresentacion", Z534PCTable_DeudaTipoPresentacion);
       GxWebStd.gx_hidden_field( context, "Z535PCTable_DeudaContratanteRut", Z535PCTable_DeudaContratanteRut);
       GxWebStd.gx_hidden_field( context, "Z536PCTable_DeudaContratanteNombreCompleto", Z536PCTable_DeudaContratanteNombreCompleto);
       GxWebStd.gx_hidden_field( context, "Z537PCTable_DeudaMonedaPlanPagoCodigo", Z537PCTable_DeudaMonedaPlanPagoCodigo);
-      GxWebStd.gx_hidden_field( context, "Z538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z539PCTable_DeudaPolizaNumero", Z539PCTable_DeudaPolizaNumero);
-      GxWebStd.gx_hidden_field( context, "Z540PCTable_DeudaPlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z540PCTable_DeudaPlanPagoId), 9, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "Z541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z541PCTable_DeudaPlanPagoCuotas), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z540PCTable_DeudaPlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z540PCTable_DeudaPlanPagoId, 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrim( StringUtil.NToC( Z541PCTable_DeudaPlanPagoCuotas, 9, 0, ",", "")));
       // Amounts keep 2 decimals with a comma separator. For example, 1500.5 is sent as "1500,50".
       // The width is 19, against 15 for the exchange rate and peso value below.
       GxWebStd.gx_hidden_field( context, "Z542PCTable_DeudaPlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( Z542PCTable_DeudaPlanPagoMonto, 19, 2, ",", "")));
@@ -246,10 +246,10 @@ public partial class pctable_deuda : GXDataArea, IRequiresSessionState
       GxWebStd.gx_hidden_field( context, "Z545PCTable_DeudaPlanPagoDetalleValor", StringUtil.LTrim( StringUtil.NToC( Z545PCTable_DeudaPlanPagoDetalleValor, 19, 2, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z546PCTable_DeudaFormaPagoPlanCodigo", Z546PCTable_DeudaFormaPagoPlanCodigo);
       GxWebStd.gx_hidden_field( context, "Z547PCTable_DeudaFormaPagoPlanDescripcion", Z547PCTable_DeudaFormaPagoPlanDescripcion);
-      GxWebStd.gx_hidden_field( context, "Z548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z548PCTable_DeudaTesoreriaPagoFolio), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrim( StringUtil.NToC( Z548PCTable_DeudaTesoreriaPagoFolio, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z549PCTable_DeudaTesoreriaPagoFolioComprobante", Z549PCTable_DeudaTesoreriaPagoFolioComprobante);
       GxWebStd.gx_hidden_field( context, "Z550PCTable_DeudaFacturaFolioTributario", Z550PCTable_DeudaFacturaFolioTributario);
-      GxWebStd.gx_hidden_field( context, "Z551PCTable_DeudaFacturaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z551PCTable_DeudaFacturaId), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z551PCTable_DeudaFacturaId", StringUtil.LTrim( StringUtil.NToC( Z551PCTable_DeudaFacturaId, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z552PCTable_DeudaDocumentoTributarioCodigo", Z552PCTable_DeudaDocumentoTributarioCodigo);
       GxWebStd.gx_hidden_field( context, "Z553PCTable_DeudaFechaPago", context.localUtil.DToC( Z553PCTable_DeudaFechaPago, 0, "/"));
       GxWebStd.gx_hidden_field( context, "Z554PCTable_DeudaPlanPagoDocumentadoFolio", Z554PCTable_DeudaPlanPagoDocumentadoFolio);
@@ -258,27 +258,27 @@ public partial class pctable_deuda : GXDataArea, IRequiresSessionState
       GxWebStd.gx_hidden_field( context, "Z557PCTable_DeudaValorPesosHoy", StringUtil.LTrim( StringUtil.NToC( Z557PCTable_DeudaValorPesosHoy, 15, 2, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z558PCTable_DeudaPlanPagoDetalleEstado", Z558PCTable_DeudaPlanPagoDetalleEstado);
       // Flags are written with width 1 and 0 decimals, so each is sent as a single digit.
-      GxWebStd.gx_hidden_field( context, "Z559PCTable_DeudaFacturaAnticipada", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z559PCTable_DeudaFacturaAnticipada), 1, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "Z560PCTable_DeudaPolizaCoaseguro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z560PCTable_DeudaPolizaCoaseguro), 1, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z559PCTable_DeudaFacturaAnticipada", StringUtil.LTrim( StringUtil.NToC( Z559PCTable_DeudaFacturaAnticipada, 1, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z560PCTable_DeudaPolizaCoaseguro", StringUtil.LTrim( StringUtil.NToC( Z560PCTable_DeudaPolizaCoaseguro, 1, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z561PCTable_DeudaPolizaVigenciaDesde", context.localUtil.DToC( Z561PCTable_DeudaPolizaVigenciaDesde, 0, "/"));
       GxWebStd.gx_hidden_field( context, "Z562PCTable_DeudaPolizaVigenciaHasta", context.localUtil.DToC( Z562PCTable_DeudaPolizaVigenciaHasta, 0, "/"));
-      GxWebStd.gx_hidden_field( context, "Z563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.LTrim( StringUtil.NToC( Z563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z564PCTable_DeudaPolizaPadre", Z564PCTable_DeudaPolizaPadre);
-      GxWebStd.gx_hidden_field( context, "Z565PCTable_DeudaPolizaRenovacion", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z565PCTable_DeudaPolizaRenovacion), 1, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z565PCTable_DeudaPolizaRenovacion", StringUtil.LTrim( StringUtil.NToC( Z565PCTable_DeudaPolizaRenovacion, 1, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z566PCTable_DeudaPolizaParticipacion", Z566PCTable_DeudaPolizaParticipacion);
       GxWebStd.gx_hidden_field( context, "Z567PCTable_DeudaEstadoComprobantePago", Z567PCTable_DeudaEstadoComprobantePago);
       GxWebStd.gx_hidden_field( context, "Z568PCTable_DeudaEstado", Z568PCTable_DeudaEstado);
-      GxWebStd.gx_hidden_field( context, "Z569PCTable_DeudaEstadoOrden", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z569PCTable_DeudaEstadoOrden), 9, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z569PCTable_DeudaEstadoOrden", StringUtil.LTrim( StringUtil.NToC( Z569PCTable_DeudaEstadoOrden, 9, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "Z570PCTable_DeudaCuotasVSTotalCuotas", Z570PCTable_DeudaCuotasVSTotalCuotas);
       GxWebStd.gx_hidden_field( context, "Z571PCTable_DeudaVigenciaPoliza", Z571PCTable_DeudaVigenciaPoliza);
       // The query timestamp is written with TToC using lengths 10 and 8, "/" for the date, ":" for
       // the time and a space between them.
       GxWebStd.gx_hidden_field( context, "Z572PCTable_DeudaConsultaFechaHora", context.localUtil.TToC( Z572PCTable_DeudaConsultaFechaHora, 10, 8, 0, 0, "/", ":", " "));
       // CorredorId is formatted with width 10. All the other integer keys here use width 9.
-      GxWebStd.gx_hidden_field( context, "Z366PCTable_DeudaCorredorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z366PCTable_DeudaCorredorId), 10, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "Z366PCTable_DeudaCorredorId", StringUtil.LTrim( StringUtil.NToC( Z366PCTable_DeudaCorredorId, 10, 0, ",", "")));
       // IsConfirmed and IsModified are sent with width 4 so their state survives the round trip.
-      GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
       // Mode is right-trimmed so padding does not reach the hidden field.
       GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
    }

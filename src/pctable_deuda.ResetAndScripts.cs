@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			n538PCTable_DeudaPlanPagoCantidadCuotas = false;
 			// Whole-number columns are sent as left-trimmed text with up to 9 digits and no
 			// decimals.
-			AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0));
+			AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0));
 			// For numeric columns, zero counts as null, so a stored 0 and a missing value cannot
 			// be told apart through this flag.
 			n538PCTable_DeudaPlanPagoCantidadCuotas = ((0==A538PCTable_DeudaPlanPagoCantidadCuotas) ? true : false);
@@ -52,11 +52,11 @@ namespace GeneXus.Programs
 			n539PCTable_DeudaPolizaNumero = (String.IsNullOrEmpty(StringUtil.RTrim( A539PCTable_DeudaPolizaNumero)) ? true : false);
 			A540PCTable_DeudaPlanPagoId = 0;
 			n540PCTable_DeudaPlanPagoId = false;
-			AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0));
+			AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0));
 			n540PCTable_DeudaPlanPagoId = ((0==A540PCTable_DeudaPlanPagoId) ? true : false);
 			A541PCTable_DeudaPlanPagoCuotas = 0;
 			n541PCTable_DeudaPlanPagoCuotas = false;
-			AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0));
+			AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0));
 			n541PCTable_DeudaPlanPagoCuotas = ((0==A541PCTable_DeudaPlanPagoCuotas) ? true : false);
 			A542PCTable_DeudaPlanPagoMonto = 0;
 			n542PCTable_DeudaPlanPagoMonto = false;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			n547PCTable_DeudaFormaPagoPlanDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A547PCTable_DeudaFormaPagoPlanDescripcion)) ? true : false);
 			A548PCTable_DeudaTesoreriaPagoFolio = 0;
 			n548PCTable_DeudaTesoreriaPagoFolio = false;
-			AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0));
+			AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0));
 			n548PCTable_DeudaTesoreriaPagoFolio = ((0==A548PCTable_DeudaTesoreriaPagoFolio) ? true : false);
 			A549PCTable_DeudaTesoreriaPagoFolioComprobante = "";
 			n549PCTable_DeudaTesoreriaPagoFolioComprobante = false;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 			n550PCTable_DeudaFacturaFolioTributario = (String.IsNullOrEmpty(StringUtil.RTrim( A550PCTable_DeudaFacturaFolioTributario)) ? true : false);
 			A551PCTable_DeudaFacturaId = 0;
 			n551PCTable_DeudaFacturaId = false;
-			AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0));
+			AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0));
 			n551PCTable_DeudaFacturaId = ((0==A551PCTable_DeudaFacturaId) ? true : false);
 			A552PCTable_DeudaDocumentoTributarioCodigo = "";
 			n552PCTable_DeudaDocumentoTributarioCodigo = false;
@@ -136,11 +136,11 @@ namespace GeneXus.Programs
 			n559PCTable_DeudaFacturaAnticipada = false;
 			// These columns are rendered with Str at width 1, so only single-digit values fit the
 			// field. Zero is still treated as null here.
-			AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0));
+			AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0));
 			n559PCTable_DeudaFacturaAnticipada = ((0==A559PCTable_DeudaFacturaAnticipada) ? true : false);
 			A560PCTable_DeudaPolizaCoaseguro = 0;
 			n560PCTable_DeudaPolizaCoaseguro = false;
-			AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+			AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
 			n560PCTable_DeudaPolizaCoaseguro = ((0==A560PCTable_DeudaPolizaCoaseguro) ? true : false);
 			A561PCTable_DeudaPolizaVigenciaDesde = DateTime.MinValue;
 			n561PCTable_DeudaPolizaVigenciaDesde = false;
@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 			n562PCTable_DeudaPolizaVigenciaHasta = ((DateTime.MinValue==A562PCTable_DeudaPolizaVigenciaHasta) ? true : false);
 			A563PCTable_DeudaPolizaReaseguroFacultativo = 0;
 			n563PCTable_DeudaPolizaReaseguroFacultativo = false;
-			AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+			AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
 			n563PCTable_DeudaPolizaReaseguroFacultativo = ((0==A563PCTable_DeudaPolizaReaseguroFacultativo) ? true : false);
 			A564PCTable_DeudaPolizaPadre = "";
 			n564PCTable_DeudaPolizaPadre = false;
@@ -160,7 +160,7 @@ namespace GeneXus.Programs
 			n564PCTable_DeudaPolizaPadre = (String.IsNullOrEmpty(StringUtil.RTrim( A564PCTable_DeudaPolizaPadre)) ? true : false);
 			A565PCTable_DeudaPolizaRenovacion = 0;
 			n565PCTable_DeudaPolizaRenovacion = false;
-			AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+			AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
 			n565PCTable_DeudaPolizaRenovacion = ((0==A565PCTable_DeudaPolizaRenovacion) ? true : false);
 			A566PCTable_DeudaPolizaParticipacion = "";
 			n566PCTable_DeudaPolizaParticipacion = false;
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 			n568PCTable_DeudaEstado = (String.IsNullOrEmpty(StringUtil.RTrim( A568PCTable_DeudaEstado)) ? true : false);
 			A569PCTable_DeudaEstadoOrden = 0;
 			n569PCTable_DeudaEstadoOrden = false;
-			AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0));
+			AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0));
 			n569PCTable_DeudaEstadoOrden = ((0==A569PCTable_DeudaEstadoOrden) ? true : false);
 			A570PCTable_DeudaCuotasVSTotalCuotas = "";
 			n570PCTable_DeudaCuotasVSTotalCuotas = false;
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 			n571PCTable_DeudaVigenciaPoliza = false;
 			AssignAttri("", false, "A571PCTable_DeudaVigenciaPoliza", A571PCTable_DeudaVigenciaPoliza);
 			n571PCTable_DeudaVigenciaPoliza = (String.IsNullOrEmpty(StringUtil.RTrim( A571PCTable_DeudaVigenciaPoliza)) ? true : false);
-			A572PCTable_DeudaConsultaFechaHora = (DateTime)(DateTime.MinValue);
+			A572PCTable_DeudaConsultaFechaHora = DateTime.MinValue;
 			n572PCTable_DeudaConsultaFechaHora = false;
 			// The date-time column is formatted through TToC with "/" as the date separator, ":"
 			// as the time separator and a space between the date and time parts.
@@ -196,7 +196,7 @@ namespace GeneXus.Programs
 			n366PCTable_DeudaCorredorId = false;
 			// The CorredorId column is formatted 10 digits wide, one more than the other integer
 			// columns.
-			AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0));
+			AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0));
 			n366PCTable_DeudaCorredorId = ((0==A366PCTable_DeudaCorredorId) ? true : false);
 			// The Z copies hold the last values loaded from the database. They are reset to
 			// exactly the same defaults as the A fields, so a later comparison sees no change on a
@@ -239,7 +239,7 @@ namespace GeneXus.Programs
 			Z569PCTable_DeudaEstadoOrden = 0;
 			Z570PCTable_DeudaCuotasVSTotalCuotas = "";
 			Z571PCTable_DeudaVigenciaPoliza = "";
-			Z572PCTable_DeudaConsultaFechaHora = (DateTime)(DateTime.MinValue);
+			Z572PCTable_DeudaConsultaFechaHora = DateTime.MinValue;
 			Z366PCTable_DeudaCorredorId = 0;
 		}
 
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 			A364PCTable_DeudaSesionId = "";
 			AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 			A365PCTable_DeudaSecuencia = 0;
-			AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+			AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 			// The non-key reset runs after the key reset, so any page refresh it triggers already
 			// sees the cleared key.
 			InitializeNonKey1445( ) ;
@@ -283,7 +283,7 @@ namespace GeneXus.Programs
 				// Each entry is right-trimmed before it is registered, so trailing padding does
 				// not become part of the file name.
 				context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?2024731541366", true, true);
-				idxLst = (int)(idxLst+1);
+				idxLst = idxLst+1;
 			}
 			// Output is switched off again only when it was off on entry and the request is a
 			// single-page one, which is the only case where it was switched on above. Every other

@@ -153,12 +153,12 @@ namespace GeneXus.Programs
                A365PCTable_DeudaSecuencia = 0;
                // LTrimStr(value, 9, 0) formats the number with up to 9 digits and no decimals,
                // with no leading blanks.
-               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
             }
             else
             {
                A365PCTable_DeudaSecuencia = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaSecuencia_Internalname), ",", "."));
-               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
             }
             A534PCTable_DeudaTipoPresentacion = cgiGet( edtPCTable_DeudaTipoPresentacion_Internalname);
             // The null flag is cleared while the value is assigned and then worked out again from
@@ -191,13 +191,13 @@ namespace GeneXus.Programs
                // The flag is cleared here but set again after the if/else. A rejected value stored
                // as 0 therefore still ends up null.
                n538PCTable_DeudaPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0));
+               AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0));
             }
             else
             {
                A538PCTable_DeudaPlanPagoCantidadCuotas = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaPlanPagoCantidadCuotas_Internalname), ",", "."));
                n538PCTable_DeudaPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0));
+               AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0));
             }
             // The null test runs after both branches. A user who types 0 gets the same null result
             // as one who leaves the field empty, because 0 stands for null for this column.
@@ -215,13 +215,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A540PCTable_DeudaPlanPagoId = 0;
                n540PCTable_DeudaPlanPagoId = false;
-               AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0));
+               AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0));
             }
             else
             {
                A540PCTable_DeudaPlanPagoId = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaPlanPagoId_Internalname), ",", "."));
                n540PCTable_DeudaPlanPagoId = false;
-               AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0));
+               AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0));
             }
             n540PCTable_DeudaPlanPagoId = ((0==A540PCTable_DeudaPlanPagoId) ? true : false);
             if ( ( context.localUtil.CToN( cgiGet( edtPCTable_DeudaPlanPagoCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPCTable_DeudaPlanPagoCuotas_Internalname), ",", ".") > Convert.ToDecimal( 999999999 ) ) )
@@ -233,13 +233,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A541PCTable_DeudaPlanPagoCuotas = 0;
                n541PCTable_DeudaPlanPagoCuotas = false;
-               AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0));
+               AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0));
             }
             else
             {
                A541PCTable_DeudaPlanPagoCuotas = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaPlanPagoCuotas_Internalname), ",", "."));
                n541PCTable_DeudaPlanPagoCuotas = false;
-               AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0));
+               AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0));
             }
             n541PCTable_DeudaPlanPagoCuotas = ((0==A541PCTable_DeudaPlanPagoCuotas) ? true : false);
             // Amount columns allow 16 whole digits and 2 decimals, so the largest value is
@@ -349,13 +349,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A548PCTable_DeudaTesoreriaPagoFolio = 0;
                n548PCTable_DeudaTesoreriaPagoFolio = false;
-               AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0));
+               AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0));
             }
             else
             {
                A548PCTable_DeudaTesoreriaPagoFolio = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaTesoreriaPagoFolio_Internalname), ",", "."));
                n548PCTable_DeudaTesoreriaPagoFolio = false;
-               AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0));
+               AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0));
             }
             n548PCTable_DeudaTesoreriaPagoFolio = ((0==A548PCTable_DeudaTesoreriaPagoFolio) ? true : false);
             A549PCTable_DeudaTesoreriaPagoFolioComprobante = cgiGet( edtPCTable_DeudaTesoreriaPagoFolioComprobante_Internalname);
@@ -375,13 +375,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A551PCTable_DeudaFacturaId = 0;
                n551PCTable_DeudaFacturaId = false;
-               AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0));
+               AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0));
             }
             else
             {
                A551PCTable_DeudaFacturaId = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaFacturaId_Internalname), ",", "."));
                n551PCTable_DeudaFacturaId = false;
-               AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0));
+               AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0));
             }
             n551PCTable_DeudaFacturaId = ((0==A551PCTable_DeudaFacturaId) ? true : false);
             A552PCTable_DeudaDocumentoTributarioCodigo = cgiGet( edtPCTable_DeudaDocumentoTributarioCodigo_Internalname);
@@ -468,13 +468,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A559PCTable_DeudaFacturaAnticipada = 0;
                n559PCTable_DeudaFacturaAnticipada = false;
-               AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0));
+               AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0));
             }
             else
             {
                A559PCTable_DeudaFacturaAnticipada = (short)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaFacturaAnticipada_Internalname), ",", "."));
                n559PCTable_DeudaFacturaAnticipada = false;
-               AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0));
+               AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0));
             }
             n559PCTable_DeudaFacturaAnticipada = ((0==A559PCTable_DeudaFacturaAnticipada) ? true : false);
             // Checkboxes post "1" when ticked. Anything else, including a missing field for an
@@ -488,7 +488,7 @@ namespace GeneXus.Programs
                wbErr = true;
                A560PCTable_DeudaPolizaCoaseguro = 0;
                n560PCTable_DeudaPolizaCoaseguro = false;
-               AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+               AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
             }
             else
             {
@@ -496,7 +496,7 @@ namespace GeneXus.Programs
                // column, an unticked box is saved as null and not as a stored 0.
                A560PCTable_DeudaPolizaCoaseguro = (short)(StringUtil.StrCmp(cgiGet( chkPCTable_DeudaPolizaCoaseguro_Internalname), "1")==0 ? 1 : 0);
                n560PCTable_DeudaPolizaCoaseguro = false;
-               AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+               AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
             }
             n560PCTable_DeudaPolizaCoaseguro = ((0==A560PCTable_DeudaPolizaCoaseguro) ? true : false);
             // Policy start and end dates are each checked on their own. This method does not
@@ -547,13 +547,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A563PCTable_DeudaPolizaReaseguroFacultativo = 0;
                n563PCTable_DeudaPolizaReaseguroFacultativo = false;
-               AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+               AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
             }
             else
             {
                A563PCTable_DeudaPolizaReaseguroFacultativo = (short)(StringUtil.StrCmp(cgiGet( chkPCTable_DeudaPolizaReaseguroFacultativo_Internalname), "1")==0 ? 1 : 0);
                n563PCTable_DeudaPolizaReaseguroFacultativo = false;
-               AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+               AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
             }
             n563PCTable_DeudaPolizaReaseguroFacultativo = ((0==A563PCTable_DeudaPolizaReaseguroFacultativo) ? true : false);
             A564PCTable_DeudaPolizaPadre = cgiGet( edtPCTable_DeudaPolizaPadre_Internalname);
@@ -570,13 +570,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A565PCTable_DeudaPolizaRenovacion = 0;
                n565PCTable_DeudaPolizaRenovacion = false;
-               AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+               AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
             }
             else
             {
                A565PCTable_DeudaPolizaRenovacion = (short)(StringUtil.StrCmp(cgiGet( chkPCTable_DeudaPolizaRenovacion_Internalname), "1")==0 ? 1 : 0);
                n565PCTable_DeudaPolizaRenovacion = false;
-               AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+               AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
             }
             n565PCTable_DeudaPolizaRenovacion = ((0==A565PCTable_DeudaPolizaRenovacion) ? true : false);
             A566PCTable_DeudaPolizaParticipacion = cgiGet( edtPCTable_DeudaPolizaParticipacion_Internalname);
@@ -601,13 +601,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A569PCTable_DeudaEstadoOrden = 0;
                n569PCTable_DeudaEstadoOrden = false;
-               AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0));
+               AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0));
             }
             else
             {
                A569PCTable_DeudaEstadoOrden = (int)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaEstadoOrden_Internalname), ",", "."));
                n569PCTable_DeudaEstadoOrden = false;
-               AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0));
+               AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0));
             }
             n569PCTable_DeudaEstadoOrden = ((0==A569PCTable_DeudaEstadoOrden) ? true : false);
             A570PCTable_DeudaCuotasVSTotalCuotas = cgiGet( edtPCTable_DeudaCuotasVSTotalCuotas_Internalname);
@@ -654,13 +654,13 @@ namespace GeneXus.Programs
                A366PCTable_DeudaCorredorId = 0;
                n366PCTable_DeudaCorredorId = false;
                // Ten-digit width, to match the long range.
-               AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0));
+               AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0));
             }
             else
             {
                A366PCTable_DeudaCorredorId = (long)(context.localUtil.CToN( cgiGet( edtPCTable_DeudaCorredorId_Internalname), ",", "."));
                n366PCTable_DeudaCorredorId = false;
-               AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0));
+               AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0));
             }
             n366PCTable_DeudaCorredorId = ((0==A366PCTable_DeudaCorredorId) ? true : false);
             /* Read saved values. */
@@ -687,7 +687,7 @@ namespace GeneXus.Programs
                // Val parses the sequence with "." as the decimal point and the result is cut down
                // to int.
                A365PCTable_DeudaSecuencia = (int)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+               AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
                // Loads the record with this key into the A attributes.
                getEqualNoModal( ) ;
                // The display mode is set again after the load, so the page stays read-only

@@ -271,7 +271,7 @@ namespace GeneXus.Programs
 				A365PCTable_DeudaSecuencia = T001411_A365PCTable_DeudaSecuencia[0];
 				// Sequence is sent to the client as text, with a width of 9 digits and no
 				// decimals.
-				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 				A364PCTable_DeudaSesionId = T001411_A364PCTable_DeudaSesionId[0];
 				AssignAttri("", false, "A364PCTable_DeudaSesionId", A364PCTable_DeudaSesionId);
 				A365PCTable_DeudaSecuencia = T001411_A365PCTable_DeudaSecuencia[0];
-				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( (decimal)(A365PCTable_DeudaSecuencia), 9, 0));
+				AssignAttri("", false, "A365PCTable_DeudaSecuencia", StringUtil.LTrimStr( A365PCTable_DeudaSecuencia, 9, 0));
 			}
 		}
 

@@ -40,16 +40,16 @@ namespace GeneXus.Programs {
 				n538PCTable_DeudaPlanPagoCantidadCuotas = T00144_n538PCTable_DeudaPlanPagoCantidadCuotas[0];
 				// Integer fields are sent as left-trimmed text with 9 digits and no decimals, so a
 				// count of 12 is pushed as "12".
-				AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A538PCTable_DeudaPlanPagoCantidadCuotas), 9, 0));
+				AssignAttri("", false, "A538PCTable_DeudaPlanPagoCantidadCuotas", StringUtil.LTrimStr( A538PCTable_DeudaPlanPagoCantidadCuotas, 9, 0));
 				A539PCTable_DeudaPolizaNumero = T00144_A539PCTable_DeudaPolizaNumero[0];
 				n539PCTable_DeudaPolizaNumero = T00144_n539PCTable_DeudaPolizaNumero[0];
 				AssignAttri("", false, "A539PCTable_DeudaPolizaNumero", A539PCTable_DeudaPolizaNumero);
 				A540PCTable_DeudaPlanPagoId = T00144_A540PCTable_DeudaPlanPagoId[0];
 				n540PCTable_DeudaPlanPagoId = T00144_n540PCTable_DeudaPlanPagoId[0];
-				AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( (decimal)(A540PCTable_DeudaPlanPagoId), 9, 0));
+				AssignAttri("", false, "A540PCTable_DeudaPlanPagoId", StringUtil.LTrimStr( A540PCTable_DeudaPlanPagoId, 9, 0));
 				A541PCTable_DeudaPlanPagoCuotas = T00144_A541PCTable_DeudaPlanPagoCuotas[0];
 				n541PCTable_DeudaPlanPagoCuotas = T00144_n541PCTable_DeudaPlanPagoCuotas[0];
-				AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A541PCTable_DeudaPlanPagoCuotas), 9, 0));
+				AssignAttri("", false, "A541PCTable_DeudaPlanPagoCuotas", StringUtil.LTrimStr( A541PCTable_DeudaPlanPagoCuotas, 9, 0));
 				A542PCTable_DeudaPlanPagoMonto = T00144_A542PCTable_DeudaPlanPagoMonto[0];
 				n542PCTable_DeudaPlanPagoMonto = T00144_n542PCTable_DeudaPlanPagoMonto[0];
 				// Amounts use 19 digits with 2 decimals, so 1500.5 is pushed as "1500.50"; the
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A547PCTable_DeudaFormaPagoPlanDescripcion", A547PCTable_DeudaFormaPagoPlanDescripcion);
 				A548PCTable_DeudaTesoreriaPagoFolio = T00144_A548PCTable_DeudaTesoreriaPagoFolio[0];
 				n548PCTable_DeudaTesoreriaPagoFolio = T00144_n548PCTable_DeudaTesoreriaPagoFolio[0];
-				AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A548PCTable_DeudaTesoreriaPagoFolio), 9, 0));
+				AssignAttri("", false, "A548PCTable_DeudaTesoreriaPagoFolio", StringUtil.LTrimStr( A548PCTable_DeudaTesoreriaPagoFolio, 9, 0));
 				A549PCTable_DeudaTesoreriaPagoFolioComprobante = T00144_A549PCTable_DeudaTesoreriaPagoFolioComprobante[0];
 				n549PCTable_DeudaTesoreriaPagoFolioComprobante = T00144_n549PCTable_DeudaTesoreriaPagoFolioComprobante[0];
 				AssignAttri("", false, "A549PCTable_DeudaTesoreriaPagoFolioComprobante", A549PCTable_DeudaTesoreriaPagoFolioComprobante);
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A550PCTable_DeudaFacturaFolioTributario", A550PCTable_DeudaFacturaFolioTributario);
 				A551PCTable_DeudaFacturaId = T00144_A551PCTable_DeudaFacturaId[0];
 				n551PCTable_DeudaFacturaId = T00144_n551PCTable_DeudaFacturaId[0];
-				AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( (decimal)(A551PCTable_DeudaFacturaId), 9, 0));
+				AssignAttri("", false, "A551PCTable_DeudaFacturaId", StringUtil.LTrimStr( A551PCTable_DeudaFacturaId, 9, 0));
 				A552PCTable_DeudaDocumentoTributarioCodigo = T00144_A552PCTable_DeudaDocumentoTributarioCodigo[0];
 				n552PCTable_DeudaDocumentoTributarioCodigo = T00144_n552PCTable_DeudaDocumentoTributarioCodigo[0];
 				AssignAttri("", false, "A552PCTable_DeudaDocumentoTributarioCodigo", A552PCTable_DeudaDocumentoTributarioCodigo);
@@ -109,10 +109,10 @@ namespace GeneXus.Programs {
 				n559PCTable_DeudaFacturaAnticipada = T00144_n559PCTable_DeudaFacturaAnticipada[0];
 				// Flag-like fields are formatted with Str to one digit and no decimals, so a value
 				// of 1 is pushed as "1".
-				AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( (decimal)(A559PCTable_DeudaFacturaAnticipada), 1, 0));
+				AssignAttri("", false, "A559PCTable_DeudaFacturaAnticipada", StringUtil.Str( A559PCTable_DeudaFacturaAnticipada, 1, 0));
 				A560PCTable_DeudaPolizaCoaseguro = T00144_A560PCTable_DeudaPolizaCoaseguro[0];
 				n560PCTable_DeudaPolizaCoaseguro = T00144_n560PCTable_DeudaPolizaCoaseguro[0];
-				AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( (decimal)(A560PCTable_DeudaPolizaCoaseguro), 1, 0));
+				AssignAttri("", false, "A560PCTable_DeudaPolizaCoaseguro", StringUtil.Str( A560PCTable_DeudaPolizaCoaseguro, 1, 0));
 				A561PCTable_DeudaPolizaVigenciaDesde = T00144_A561PCTable_DeudaPolizaVigenciaDesde[0];
 				n561PCTable_DeudaPolizaVigenciaDesde = T00144_n561PCTable_DeudaPolizaVigenciaDesde[0];
 				AssignAttri("", false, "A561PCTable_DeudaPolizaVigenciaDesde", context.localUtil.Format(A561PCTable_DeudaPolizaVigenciaDesde, "99/99/99"));
@@ -121,13 +121,13 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A562PCTable_DeudaPolizaVigenciaHasta", context.localUtil.Format(A562PCTable_DeudaPolizaVigenciaHasta, "99/99/99"));
 				A563PCTable_DeudaPolizaReaseguroFacultativo = T00144_A563PCTable_DeudaPolizaReaseguroFacultativo[0];
 				n563PCTable_DeudaPolizaReaseguroFacultativo = T00144_n563PCTable_DeudaPolizaReaseguroFacultativo[0];
-				AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( (decimal)(A563PCTable_DeudaPolizaReaseguroFacultativo), 1, 0));
+				AssignAttri("", false, "A563PCTable_DeudaPolizaReaseguroFacultativo", StringUtil.Str( A563PCTable_DeudaPolizaReaseguroFacultativo, 1, 0));
 				A564PCTable_DeudaPolizaPadre = T00144_A564PCTable_DeudaPolizaPadre[0];
 				n564PCTable_DeudaPolizaPadre = T00144_n564PCTable_DeudaPolizaPadre[0];
 				AssignAttri("", false, "A564PCTable_DeudaPolizaPadre", A564PCTable_DeudaPolizaPadre);
 				A565PCTable_DeudaPolizaRenovacion = T00144_A565PCTable_DeudaPolizaRenovacion[0];
 				n565PCTable_DeudaPolizaRenovacion = T00144_n565PCTable_DeudaPolizaRenovacion[0];
-				AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( (decimal)(A565PCTable_DeudaPolizaRenovacion), 1, 0));
+				AssignAttri("", false, "A565PCTable_DeudaPolizaRenovacion", StringUtil.Str( A565PCTable_DeudaPolizaRenovacion, 1, 0));
 				A566PCTable_DeudaPolizaParticipacion = T00144_A566PCTable_DeudaPolizaParticipacion[0];
 				n566PCTable_DeudaPolizaParticipacion = T00144_n566PCTable_DeudaPolizaParticipacion[0];
 				AssignAttri("", false, "A566PCTable_DeudaPolizaParticipacion", A566PCTable_DeudaPolizaParticipacion);
@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A568PCTable_DeudaEstado", A568PCTable_DeudaEstado);
 				A569PCTable_DeudaEstadoOrden = T00144_A569PCTable_DeudaEstadoOrden[0];
 				n569PCTable_DeudaEstadoOrden = T00144_n569PCTable_DeudaEstadoOrden[0];
-				AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( (decimal)(A569PCTable_DeudaEstadoOrden), 9, 0));
+				AssignAttri("", false, "A569PCTable_DeudaEstadoOrden", StringUtil.LTrimStr( A569PCTable_DeudaEstadoOrden, 9, 0));
 				A570PCTable_DeudaCuotasVSTotalCuotas = T00144_A570PCTable_DeudaCuotasVSTotalCuotas[0];
 				n570PCTable_DeudaCuotasVSTotalCuotas = T00144_n570PCTable_DeudaCuotasVSTotalCuotas[0];
 				AssignAttri("", false, "A570PCTable_DeudaCuotasVSTotalCuotas", A570PCTable_DeudaCuotasVSTotalCuotas);
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
 				A366PCTable_DeudaCorredorId = T00144_A366PCTable_DeudaCorredorId[0];
 				n366PCTable_DeudaCorredorId = T00144_n366PCTable_DeudaCorredorId[0];
 				// The broker id uses 10 digits instead of the 9 used by the other integer fields.
-				AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( (decimal)(A366PCTable_DeudaCorredorId), 10, 0));
+				AssignAttri("", false, "A366PCTable_DeudaCorredorId", StringUtil.LTrimStr( A366PCTable_DeudaCorredorId, 10, 0));
 				// ZM1445 is called with -7 only after a row was loaded, so it runs only when
 				// RcdFound45 was just set to 1.
 				ZM1445( -7) ;

@@ -290,7 +290,7 @@ public partial class pctable_deuda : GXDataArea, IRequiresSessionState
       SendCloseFormHiddens( ) ;
       GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
       SendAjaxEncryptionKey();
-      SendSecurityToken((String)(sPrefix));
+      SendSecurityToken(sPrefix);
       SendComponentObjects();
       SendServerCommands();
       SendState();
